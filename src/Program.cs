@@ -18,7 +18,9 @@ namespace simple_calc
                 double team_sit_d = 72.05; // разность между местом игрока с нажатой Е и игроком, стоявшим на его место, сидевшим на паре (по другим расчетам)
 
                 Console.WriteLine("Enter the coordinates"); ////// ввод места игрока с нажатой Е
-                stand_cor = Convert.ToDouble(Console.ReadLine());
+                string line; // a line that is not a number asks again; the end of input leaves 0
+                while (!double.TryParse(line = Console.ReadLine(), out stand_cor) && line != null)
+                    Console.WriteLine("Enter the coordinates");
 
                 Console.WriteLine("What do you want to do");////// выбор ситуации
                 Console.WriteLine("1 just a crouch");
