@@ -6,9 +6,8 @@ namespace simple_calc
     {
         static void Main(string[] args)
         {
-            // Only a lowercase "y" repeats the loop. Convert.ToChar throws unless the line is
-            // exactly one character, so an empty answer ends the program with an exception.
-            for (char quest = 'y'; quest == 'y'; quest = Convert.ToChar(Console.ReadLine()))
+            // Only a lowercase "y" repeats the loop; any other answer, or the end of input, ends it.
+            for (string quest = "y"; quest == "y"; quest = Console.ReadLine())
             {
                 double stand_cor; // просто место для ввода координат с нажатой кнопкой Е
                 int crouch = 57; // значения разности кроуча
@@ -29,7 +28,7 @@ namespace simple_calc
                 Console.WriteLine("4 team stand and djump");
                 Console.WriteLine("5 team sit and crouch");
                 Console.WriteLine("6 team sit and djump");
-                char otvet = Convert.ToChar(Console.ReadLine());
+                char.TryParse(Console.ReadLine(), out char otvet); // not one character leaves '\0', which no choice matches
 
                 double res; /// результат
 
